@@ -31,5 +31,13 @@ namespace C06DIMCtl
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(16)]
         public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sParamXml, [MarshalAs(UnmanagedType.BStr), Out] out string sErrorMsg);
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 }

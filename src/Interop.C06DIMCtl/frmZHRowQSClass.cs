@@ -31,5 +31,13 @@ namespace C06DIMCtl
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(16)]
         public virtual extern bool InitFrm([MarshalAs(UnmanagedType.BStr), In] string sParamXml, [MarshalAs(UnmanagedType.BStr), Out] out string sErrorMsg);
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 }

@@ -253,6 +253,46 @@ namespace C06DIMCtl {
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool GetFormulaString([Out()] [MarshalAs(UnmanagedType.BStr)] out string bdsStr, out bool isDelOld, [Out()] [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        /// <summary>
+        ///OnActivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnActivateEventHandler OnActivate;
+        
+        /// <summary>
+        ///OnClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnClickEventHandler OnClick;
+        
+        /// <summary>
+        ///OnCreate イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnCreateEventHandler OnCreate;
+        
+        /// <summary>
+        ///OnDblClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnDblClickEventHandler OnDblClick;
+        
+        /// <summary>
+        ///OnDestroy イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnDestroyEventHandler OnDestroy;
+        
+        /// <summary>
+        ///OnDeactivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        /// <summary>
+        ///OnKeyPress イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        /// <summary>
+        ///OnPaint イベントです。
+        ///</summary>
+        public virtual extern event IfrmDIMQSEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -301,6 +341,46 @@ namespace C06DIMCtl {
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool InitFrm([In()] [MarshalAs(UnmanagedType.BStr)] string sParamXml, [Out()] [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        /// <summary>
+        ///OnActivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        
+        /// <summary>
+        ///OnClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        
+        /// <summary>
+        ///OnCreate イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        
+        /// <summary>
+        ///OnDblClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        
+        /// <summary>
+        ///OnDestroy イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        
+        /// <summary>
+        ///OnDeactivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        /// <summary>
+        ///OnKeyPress イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        /// <summary>
+        ///OnPaint イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -349,6 +429,46 @@ namespace C06DIMCtl {
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool InitFrm([In()] [MarshalAs(UnmanagedType.BStr)] string sParamXml, [Out()] [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        /// <summary>
+        ///OnActivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        
+        /// <summary>
+        ///OnClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        
+        /// <summary>
+        ///OnCreate イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        
+        /// <summary>
+        ///OnDblClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        
+        /// <summary>
+        ///OnDestroy イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        
+        /// <summary>
+        ///OnDeactivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        /// <summary>
+        ///OnKeyPress イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        /// <summary>
+        ///OnPaint イベントです。
+        ///</summary>
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -552,6 +672,46 @@ namespace C06DIMCtl {
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool InitFrm([In()] [MarshalAs(UnmanagedType.BStr)] string sParamXml, [Out()] [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        /// <summary>
+        ///OnActivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        
+        /// <summary>
+        ///OnClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        
+        /// <summary>
+        ///OnCreate イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        
+        /// <summary>
+        ///OnDblClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        
+        /// <summary>
+        ///OnDestroy イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        
+        /// <summary>
+        ///OnDeactivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        /// <summary>
+        ///OnKeyPress イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        /// <summary>
+        ///OnPaint イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
     
     /// <summary>
@@ -600,5 +760,45 @@ namespace C06DIMCtl {
         [DispId(16)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool InitFrm([In()] [MarshalAs(UnmanagedType.BStr)] string sParamXml, [Out()] [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
+        
+        /// <summary>
+        ///OnActivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        
+        /// <summary>
+        ///OnClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        
+        /// <summary>
+        ///OnCreate イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        
+        /// <summary>
+        ///OnDblClick イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        
+        /// <summary>
+        ///OnDestroy イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        
+        /// <summary>
+        ///OnDeactivate イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        
+        /// <summary>
+        ///OnKeyPress イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        
+        /// <summary>
+        ///OnPaint イベントです。
+        ///</summary>
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 }

@@ -21,6 +21,14 @@ namespace C06DIMCtl
         public virtual extern bool InitFrm([In, MarshalAs(UnmanagedType.BStr)] string sParamXml, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-512), SpecialName]
         public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComImport, TypeLibType((short) 34), Guid("15068EA6-2D7E-4921-8080-480C1D4CECA8"), ClassInterface((short) 0), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0")]
@@ -37,6 +45,14 @@ namespace C06DIMCtl
         public virtual extern bool InitFrm([In, MarshalAs(UnmanagedType.BStr)] string sParamXml, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [SpecialName, DispId(-512), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComImport, Guid("2553D86E-EC5F-4C5E-8AA9-2881AFA8DB0F"), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 34)]
@@ -53,6 +69,14 @@ namespace C06DIMCtl
         public virtual extern bool InitFrm([In, MarshalAs(UnmanagedType.BStr)] string sParamXml, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [DispId(-512), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] ref IFontDisp Value);
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComImport, Guid("DC8BE61C-618B-498D-8211-991B11C81967"), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 34)]
@@ -69,6 +93,14 @@ namespace C06DIMCtl
         public virtual extern bool InitFrm([In, MarshalAs(UnmanagedType.BStr)] string sParamXml, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(-512)]
         public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), ComImport, ClassInterface((short) 0), Guid("A3497E45-D7DA-45B4-8755-107B74BF69B8"), TypeLibType((short) 34)]
@@ -85,6 +117,14 @@ namespace C06DIMCtl
         public virtual extern bool InitFrm([In, MarshalAs(UnmanagedType.BStr)] string sParamXml, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [DispId(-512), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComImport, Guid("B7A81924-6C67-4AA6-8F06-A7B8FAB4D3A2"), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), TypeLibType((short) 34), ClassInterface((short) 0)]
@@ -101,6 +141,14 @@ namespace C06DIMCtl
         public virtual extern void let_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] IFontDisp Value);
         [DispId(-512), MethodImpl(MethodImplOptions.InternalCall), SpecialName]
         public virtual extern void set_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] ref IFontDisp Value);
+        public virtual extern event IfrmColQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmColQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmColQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmColQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmColQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmColQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmColQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComImport, TypeLibType((short) 34), ClassInterface((short) 0), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), Guid("3104221F-6E8C-45BD-9BBE-4CB61EC3A297")]
@@ -117,6 +165,14 @@ namespace C06DIMCtl
         public virtual extern void let_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] IFontDisp Value);
         [DispId(-512), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Font([In, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Value);
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), TypeLibType((short) 34), ComImport, Guid("1D1EA3B7-3DDE-47CB-A0CC-E1D3F2141EF6"), ClassInterface((short) 0)]
@@ -133,6 +189,14 @@ namespace C06DIMCtl
         public virtual extern void let_Font([MarshalAs(UnmanagedType.Interface), In, ComAliasName("stdole.IFontDisp")] IFontDisp Value);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(-512)]
         public virtual extern void set_Font([MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp"), In] ref IFontDisp Value);
+        public virtual extern event IfrmRowQSEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmRowQSEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmRowQSEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmRowQSEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmRowQSEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmRowQSEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmRowQSEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
     [ComImport, ClassInterface((short) 0), Guid("C770D6CE-D56C-4DA2-A733-553A609C4F82"), ComSourceInterfaces("C06DIMCtl.IfrmDimCommEvents\0\0"), TypeLibType((short) 34)]
@@ -151,5 +215,13 @@ namespace C06DIMCtl
         public virtual extern bool InitRepDimInfo([In, MarshalAs(UnmanagedType.BStr)] string sRepDimInfo, [In] int RowOrCol, [MarshalAs(UnmanagedType.BStr)] out string sErrorMsg);
         [SpecialName, DispId(-512), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void set_Font([In, ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)] ref IFontDisp Value);
+        public virtual extern event IfrmDimCommEvents_OnActivateEventHandler OnActivate;
+        public virtual extern event IfrmDimCommEvents_OnClickEventHandler OnClick;
+        public virtual extern event IfrmDimCommEvents_OnCreateEventHandler OnCreate;
+        public virtual extern event IfrmDimCommEvents_OnDblClickEventHandler OnDblClick;
+        public virtual extern event IfrmDimCommEvents_OnDestroyEventHandler OnDestroy;
+        public virtual extern event IfrmDimCommEvents_OnDeactivateEventHandler OnDeactivate;
+        public virtual extern event IfrmDimCommEvents_OnKeyPressEventHandler OnKeyPress;
+        public virtual extern event IfrmDimCommEvents_OnPaintEventHandler OnPaint;
     }
 }
