@@ -571,7 +571,7 @@ namespace C06DIMCtl
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }

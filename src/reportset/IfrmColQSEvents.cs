@@ -484,7 +484,7 @@ namespace C06DIMCtl
 
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
         event IfrmColQSEvents_OnActivateEventHandler IfrmColQSEvents_Event.OnActivate
@@ -583,7 +583,7 @@ namespace C06DIMCtl
             }
         }
 
-        public void Finalize()
+        public void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try

@@ -117,7 +117,7 @@ namespace C06DIMCtl
             }
         }
 
-        public void Finalize()
+        public void Cleanup()
         {
             System.Threading.Monitor.Enter(this);
             try
