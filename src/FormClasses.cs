@@ -7,7 +7,7 @@ namespace C06DIMCtl
     using System.Security.Permissions;
     using stdole;
 
-    [ComImport, ClassInterface((short) 0), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), Guid("53D2B200-A8D7-4F50-A56B-578409CFF5BE"), TypeLibType((short) 34)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), Guid("53D2B200-A8D7-4F50-A56B-578409CFF5BE"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmYSBZRowQSClass : IfrmRowQS, frmYSBZRowQS, IfrmRowQSEvents_Event
     {
         [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
@@ -31,7 +31,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComImport, TypeLibType((short) 34), Guid("15068EA6-2D7E-4921-8080-480C1D4CECA8"), ClassInterface((short) 0), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), Guid("15068EA6-2D7E-4921-8080-480C1D4CECA8"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0")]
     public class frmDXYWYSColQSClass : IfrmColQS, frmDXYWYSColQS, IfrmColQSEvents_Event
     {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(-512)]
@@ -55,7 +55,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComImport, Guid("2553D86E-EC5F-4C5E-8AA9-2881AFA8DB0F"), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 34)]
+    [ComImport, Guid("2553D86E-EC5F-4C5E-8AA9-2881AFA8DB0F"), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDXYWYSRowQSClass : IfrmRowQS, frmDXYWYSRowQS, IfrmRowQSEvents_Event
     {
         [return: ComAliasName("stdole.IFontDisp"), MarshalAs(UnmanagedType.Interface)]
@@ -79,7 +79,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComImport, Guid("DC8BE61C-618B-498D-8211-991B11C81967"), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), ClassInterface((short) 0), TypeLibType((short) 34)]
+    [ComImport, Guid("DC8BE61C-618B-498D-8211-991B11C81967"), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmYWColQS1Class : IfrmColQS, frmYWColQS1, IfrmColQSEvents_Event
     {
         [SpecialName, DispId(-512), MethodImpl(MethodImplOptions.InternalCall)]
@@ -103,7 +103,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), ComImport, ClassInterface((short) 0), Guid("A3497E45-D7DA-45B4-8755-107B74BF69B8"), TypeLibType((short) 34)]
+    [ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), ComImport, ClassInterface(ClassInterfaceType.None), Guid("A3497E45-D7DA-45B4-8755-107B74BF69B8"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmYWColQS0Class : IfrmColQS, frmYWColQS0, IfrmColQSEvents_Event
     {
         [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(-512)]
@@ -127,7 +127,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComImport, Guid("B7A81924-6C67-4AA6-8F06-A7B8FAB4D3A2"), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), TypeLibType((short) 34), ClassInterface((short) 0)]
+    [ComImport, Guid("B7A81924-6C67-4AA6-8F06-A7B8FAB4D3A2"), ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None)]
     public class frmYSBZColQSClass : IfrmColQS, frmYSBZColQS, IfrmColQSEvents_Event
     {
         [DispId(-512), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
@@ -151,7 +151,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmColQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComImport, TypeLibType((short) 34), ClassInterface((short) 0), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), Guid("3104221F-6E8C-45BD-9BBE-4CB61EC3A297")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), Guid("3104221F-6E8C-45BD-9BBE-4CB61EC3A297")]
     public class frmYWRowQS1Class : IfrmRowQS, frmYWRowQS1, IfrmRowQSEvents_Event
     {
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
@@ -175,7 +175,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), TypeLibType((short) 34), ComImport, Guid("1D1EA3B7-3DDE-47CB-A0CC-E1D3F2141EF6"), ClassInterface((short) 0)]
+    [ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ComImport, Guid("1D1EA3B7-3DDE-47CB-A0CC-E1D3F2141EF6"), ClassInterface(ClassInterfaceType.None)]
     public class frmYWRowQS0Class : IfrmRowQS, frmYWRowQS0, IfrmRowQSEvents_Event
     {
         [return: MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")]
@@ -199,7 +199,7 @@ namespace C06DIMCtl
         public virtual extern event IfrmRowQSEvents_OnPaintEventHandler OnPaint;
     }
 
-    [ComImport, ClassInterface((short) 0), Guid("C770D6CE-D56C-4DA2-A733-553A609C4F82"), ComSourceInterfaces("C06DIMCtl.IfrmDimCommEvents\0\0"), TypeLibType((short) 34)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("C770D6CE-D56C-4DA2-A733-553A609C4F82"), ComSourceInterfaces("C06DIMCtl.IfrmDimCommEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDimCommClass : IfrmDimComm, frmDimComm, IfrmDimCommEvents_Event
     {
         [DispId(17), MethodImpl(MethodImplOptions.InternalCall)]

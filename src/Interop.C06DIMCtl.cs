@@ -122,7 +122,7 @@ namespace C06DIMCtl {
     ///</summary>
     [ComImport()]
     [Guid("7804A62B-1B45-4CD9-8E39-621281E9BC6A")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IfrmDimComm {
         
         /// <summary>
@@ -168,9 +168,9 @@ namespace C06DIMCtl {
     ///'IfrmDimCommEvents' のイベント インターフェイスの提供メソッドです。
     ///</summary>
     [ComImport()]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("B09D287D-949E-42E8-8BF7-E4F9C3F206B4")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfrmDimCommEvents {
         
         /// <summary>
@@ -237,7 +237,7 @@ namespace C06DIMCtl {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("C06DIMCtl.IfrmDIMQSEvents\0\0")]
     [Guid("B9B7687D-2D9C-4799-8709-2A1DA31C0DF1")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDIMQSClass : IfrmDIMQS, frmDIMQS, IfrmDIMQSEvents_Event {
         
         /// <summary>
@@ -302,7 +302,7 @@ namespace C06DIMCtl {
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("C5C77A7D-928F-4FE5-B1CE-56E710CB1444")]
     [ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDJHZColMultiClass : IfrmColQS, frmDJHZColMulti, IfrmColQSEvents_Event {
         
         /// <summary>
@@ -390,7 +390,7 @@ namespace C06DIMCtl {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("C06DIMCtl.IfrmColQSEvents\0\0")]
     [Guid("BD39F960-14FA-4D73-A804-7A70AEA15167")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDJHZColQSClass : IfrmColQS, frmDJHZColQS, IfrmColQSEvents_Event {
         
         /// <summary>
@@ -476,7 +476,7 @@ namespace C06DIMCtl {
     ///</summary>
     [ComImport()]
     [Guid("406A4CC0-6B81-4580-99EA-D8F77833B185")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IfrmRowQS {
         
         /// <summary>
@@ -516,9 +516,9 @@ namespace C06DIMCtl {
     ///IfrmRowQSEvents インターフェイスの提供メソッドです。
     ///</summary>
     [ComImport()]
-    [InterfaceType((short)2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [Guid("075D33F0-99AF-4D8C-A4C1-DCF4C7B908B1")]
-    [TypeLibType(((short)(4096)))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface IfrmRowQSEvents {
         
         /// <summary>
@@ -633,7 +633,7 @@ namespace C06DIMCtl {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0")]
     [Guid("7263407B-EA2D-4729-A3EA-A6915463F852")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDJHZRowMultiClass : IfrmRowQS, frmDJHZRowMulti, IfrmRowQSEvents_Event {
         
         /// <summary>
@@ -721,7 +721,7 @@ namespace C06DIMCtl {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("C06DIMCtl.IfrmRowQSEvents\0\0")]
     [Guid("1CFB8053-600E-4631-8A00-35C881151F05")]
-    [TypeLibType(((short)(34)))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl)]
     public class frmDJHZRowQSClass : IfrmRowQS, frmDJHZRowQS, IfrmRowQSEvents_Event {
         
         /// <summary>
